@@ -831,6 +831,13 @@ namespace HDCapacityCheck
                 ProcessStartInfo psInfo = new ProcessStartInfo();
                 psInfo.FileName = openFolder;
                 psInfo.Verb = "explore";
+
+                // Mono はフォルダを直接開けないため、xdg-open に渡す
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                {
+                    psInfo.FileName = "xdg-open";
+                    psInfo.Arguments = "\"" + openFolder + "\"";
+                }
                 Process.Start(psInfo);
             }
 
