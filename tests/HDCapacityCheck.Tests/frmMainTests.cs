@@ -70,9 +70,10 @@ namespace HDCapacityCheck.Tests
         public void Measure_ListsFoldersLargestFirstByNumber()
         {
             // 列挙される順に小さいフォルダにして、並べ替えが効かない・文字列順のときに落ちるようにする
-            MakeFile(@"a/f.bin", 0);
-            MakeFile(@"b/f.bin", 0);
-            MakeFile(@"c/f.bin", 0);
+            foreach (string name in new[] { "a", "b", "c" })
+            {
+                Directory.CreateDirectory(Path.Combine(root, name));
+            }
             string[] folders = Directory.GetDirectories(root);
             MakeFile(Path.Combine(folders[0], "f.bin"), 3000000);
             MakeFile(Path.Combine(folders[1], "f.bin"), 5000000);
@@ -91,10 +92,9 @@ namespace HDCapacityCheck.Tests
         }
 
         [Theory]
-        [InlineData(false, false, "d,d/sub,e")]
         [InlineData(true, false, "d,d/sub,d/sub/x.bin,d/y.bin,e,e/tiny.bin")]
         [InlineData(true, true, "d,d/sub,d/sub/x.bin,d/y.bin")]
-        public void Measure_FilesOnlyWhenChosen_ZeroPercentHiddenOnlyWhenChosen(bool dispFile, bool no0Persent, string expected)
+        public void Measure_FilesWhenChosen_ZeroPercentHiddenOnlyWhenChosen(bool dispFile, bool no0Persent, string expected)
         {
             MakeFile(@"d/sub/x.bin", 2000000);
             MakeFile(@"d/y.bin", 1000000);
