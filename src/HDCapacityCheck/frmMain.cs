@@ -106,12 +106,13 @@ namespace HDCapacityCheck
             //========== 設定ファイルの読込 ==========
 
             HdCapacitySetting HdCapacitySettingObj = new HdCapacitySetting();
+            FileStream FileStreamObj = null;
 
             try
             {
 
                 // 設定ファイル開く
-                FileStream FileStreamObj = new FileStream(tempPath + "HdCapacitySetting.dat", FileMode.Open, FileAccess.Read);
+                FileStreamObj = new FileStream(tempPath + "HdCapacitySetting.dat", FileMode.Open, FileAccess.Read);
 
                 // 設定ファイルの内容読み取り
                 BinaryReader BinaryReaderObj = new BinaryReader(FileStreamObj);
@@ -128,15 +129,20 @@ namespace HDCapacityCheck
                 // ０％で非表示取得
                 chkNo0Persent.Checked = HdCapacitySettingObj.chkNo0Persent;
 
-                // 設定ファイル閉じる
-                FileStreamObj.Close();
-
             }
             catch
             {
 
                 // 何もしない
 
+            }
+            finally
+            {
+                // 設定ファイル閉じる
+                if (FileStreamObj != null)
+                {
+                    FileStreamObj.Close();
+                }
             }
 
 
@@ -331,10 +337,13 @@ namespace HDCapacityCheck
 
             if (!IsFormClose)
             {
-                Interaction.MsgBox("測定が終了しました。", MsgBoxStyle.OkOnly);
-                btnMeasureStart.Enabled = true;
-                btnMeasureStop.Enabled = false;
-                btnMeasureStart.Text = "測定開始";
+                this.Invoke((MethodInvoker)delegate
+                {
+                    Interaction.MsgBox("測定が終了しました。", MsgBoxStyle.OkOnly);
+                    btnMeasureStart.Enabled = true;
+                    btnMeasureStop.Enabled = false;
+                    btnMeasureStart.Text = "測定開始";
+                });
             }
         }
 
@@ -376,7 +385,7 @@ namespace HDCapacityCheck
                         this.SetFile(di, (double)driveSize);
                     }
 
-                    string[] sfolders = System.IO.Directory.GetDirectories(folder, "*", SearchOption.AllDirectories);
+                    string[] sfolders = frmMain.GetSubDirectories(folder);
 
                     // 基準フォルダ配下のフォルダ情報列挙
                     foreach (string sfolder in sfolders)
@@ -404,13 +413,13 @@ namespace HDCapacityCheck
                         }
                         catch (Exception exp)
                         {
-                            this.RicErrorLog.Text += "[サブ]" + exp.Message + "\r\n\r\n";
+                            this.Invoke((MethodInvoker)delegate { this.RicErrorLog.Text += "[サブ]" + exp.Message + "\r\n\r\n"; });
                         }
                     }
                 }
                 catch (Exception exp)
                 {
-                    this.RicErrorLog.Text += "[Top]" + exp.Message + "\r\n\r\n";
+                    this.Invoke((MethodInvoker)delegate { this.RicErrorLog.Text += "[Top]" + exp.Message + "\r\n\r\n"; });
                 }
 
             }
@@ -539,10 +548,45 @@ namespace HDCapacityCheck
 
             foreach (DirectoryInfo d in dirInfo.GetDirectories())
             {
-                size += GetDirectorySize(d);
+                try
+                {
+                    size += GetDirectorySize(d);
+                }
+                catch (UnauthorizedAccessException)
+                {
+                    // 読めないディレクトリは数えない
+                }
             }
 
             return (size);
+
+        }
+
+
+
+        /// <summary>
+        /// 指定したディレクトリ配下のディレクトリをすべて返す。（読めないディレクトリの配下は飛ばす）
+        /// </summary>
+        /// <param name="path">ディレクトリのパス</param>
+        public static string[] GetSubDirectories(string path)
+        {
+
+            var list = new System.Collections.Generic.List<string>();
+
+            try
+            {
+                foreach (string sub in Directory.GetDirectories(path))
+                {
+                    list.Add(sub);
+                    list.AddRange(GetSubDirectories(sub));
+                }
+            }
+            catch (UnauthorizedAccessException)
+            {
+                // 読めないディレクトリの配下は列挙しない
+            }
+
+            return list.ToArray();
 
         }
 
@@ -555,8 +599,8 @@ namespace HDCapacityCheck
         /// <param name="e"></param>
         private void dgvFileList_SortCompare(object sender, DataGridViewSortCompareEventArgs e)
         {
-            e.SortResult = (int)System.Math.Round(Conversion.Val(e.CellValue1)-Conversion.Val(e.CellValue2));
-            e.Handled = true;
+            e.SortResult = Conversion.Val(e.CellValue1).CompareTo(Conversion.Val(e.CellValue2));
+            e.Handled = e.Column.Name != "ColFileName";
         }
 
 
@@ -626,6 +670,13 @@ namespace HDCapacityCheck
             // スレッド開始済みは、処理しない
             if (IsThredStart)
             {
+                return;
+            }
+
+            // 準備ができていないドライブは測定しない
+            if (!Directory.Exists(this.cboDrive.Text))
+            {
+                Interaction.MsgBox("ドライブの準備ができていません。", MsgBoxStyle.OkOnly);
                 return;
             }
 
@@ -789,8 +840,8 @@ namespace HDCapacityCheck
                 }
                 catch (Exception e2)
                 {
-                    System.Console.WriteLine("ファイルに書込めません:");
-                    System.Console.WriteLine(e2.Message);
+                    MessageBox.Show("ファイルに書込めません:\r\n" + e2.Message, "確認"
+                        , MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 finally
                 {

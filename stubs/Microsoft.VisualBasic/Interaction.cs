@@ -1,6 +1,7 @@
 // スタブ: Microsoft.VisualBasic.Interaction.MsgBox の代わり（Debian の Mono には Microsoft.VisualBasic のランタイムがないため）。
 using System;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace Microsoft.VisualBasic
@@ -38,9 +39,10 @@ namespace Microsoft.VisualBasic
         /// <param name="Buttons">表示するボタン</param>
         /// <param name="Title">タイトル（省略時はプログラム名）</param>
         /// <returns>押されたボタン</returns>
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public static MsgBoxResult MsgBox(object Prompt, MsgBoxStyle Buttons = MsgBoxStyle.OkOnly, object Title = null)
         {
-            string title = Title == null ? Assembly.GetEntryAssembly().GetName().Name : Convert.ToString(Title);
+            string title = Title == null ? Assembly.GetCallingAssembly().GetName().Name : Convert.ToString(Title);
             return (MsgBoxResult)MessageBox.Show(Convert.ToString(Prompt), title, (MessageBoxButtons)Buttons);
         }
     }

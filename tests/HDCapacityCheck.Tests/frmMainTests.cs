@@ -2,6 +2,8 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -17,8 +19,16 @@ namespace HDCapacityCheck.Tests
         private readonly frmMain form;
         private readonly string root;
 
+        [DllImport("libc")]
+        private static extern int chmod(string path, int mode);
+
+        [DllImport("libc")]
+        private static extern int setfsuid(int fsuid);
+
         public frmMainTests()
         {
+            // 別スレッドからのコントロール操作を例外にする（デバッガ下の .NET と同じ）
+            Control.CheckForIllegalCrossThreadCalls = true;
             form = new frmMain();
             form.Show();
             root = Path.Combine(Path.GetTempPath(), "HDCapacityCheckTests-" + Guid.NewGuid().ToString("N"));
@@ -89,6 +99,86 @@ namespace HDCapacityCheck.Tests
                 new[] { folders[1], "5.00", "5.00" },
                 new[] { folders[0], "3.00", "3.00" },
             }, Rows());
+        }
+
+        [Fact]
+        public void Measure_OnWorkerThread_UnreadableSubfolderIsLoggedAndTheRestListed()
+        {
+            MakeFile(@"a/x.bin", 2000000);
+            MakeFile(@"a/open/z.bin", 5000000);
+            MakeFile(@"a/locked/in/y.bin", 1000000);
+            chmod(Path.Combine(root, "a/locked"), 0);
+            form.chkDispFolder.Checked = true;
+            form.chkDispFile.Checked = false;
+
+            // 測定スレッドと同じく別スレッドで、root 以外のユーザーとしてファイルを読む
+            Exception error = null;
+            Thread worker = new Thread(() =>
+            {
+                try
+                {
+                    setfsuid(65534);
+                    form.SetDgvFolder(root, 100d);
+                }
+                catch (Exception e)
+                {
+                    error = e;
+                }
+            });
+            worker.Start();
+            PumpUntil(() => !worker.IsAlive);
+
+            Assert.Null(error);
+            Assert.Equal(new[] { new[] { "a", "7.00" }, new[] { "a/open", "5.00" } }, Rows().Select(r => new[] { r[0].Substring(root.Length + 1), r[1] }));
+            Assert.StartsWith("[サブ]", form.RicErrorLog.Text);
+        }
+
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void MeasureStart_EndsWithMessageAndResetsButtons_EvenWhenDriveIsNotReady(bool driveReady)
+        {
+            MakeFile(@"a/x.bin", 1000000);
+            string drive = driveReady ? root : Path.Combine(root, "gone");
+            form.cboDrive.Items.Add(drive);
+            form.cboDrive.SelectedItem = drive;
+            form.chkDispFolder.Checked = true;
+            form.chkNo0Persent.Checked = false;
+
+            // 表示されたメッセージボックスを数えて閉じる
+            int messages = 0;
+            using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                closer.Tick += (sender, e) =>
+                {
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f != form).ToArray())
+                    {
+                        messages++;
+                        dialog.Close();
+                    }
+                };
+                closer.Start();
+                form.btnMeasureStart.PerformClick();
+                PumpUntil(() => form.btnMeasureStart.Enabled);
+            }
+
+            Assert.Equal(1, messages);
+            Assert.Equal(driveReady ? new[] { Path.Combine(root, "a") } : new string[0], Rows().Select(r => r[0]));
+            Assert.False(form.btnMeasureStop.Enabled);
+            Assert.Equal("測定開始", form.btnMeasureStart.Text);
+        }
+
+        /// <summary>
+        /// 条件が満たされるまでメッセージを処理する（最長30秒）
+        /// </summary>
+        private static void PumpUntil(Func<bool> done)
+        {
+            DateTime limit = DateTime.Now.AddSeconds(30);
+            while (!done() && DateTime.Now < limit)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
         }
 
         [Theory]
