@@ -523,9 +523,7 @@ namespace HDCapacityCheck
             this.dgvFileList.Rows.Add(fileList[0], fileList[1], fileList[2]);
 
             // ソート順を降順に変更
-            var beSortColumn = this.dgvFileList.Columns[1];
-            var beSortDirection = System.ComponentModel.ListSortDirection.Descending;
-            this.dgvFileList.Sort(beSortColumn, beSortDirection);
+            this.dgvFileList.Sort(this.colSize, System.ComponentModel.ListSortDirection.Descending);
 
         }
 
