@@ -353,7 +353,7 @@ namespace HDCapacityCheck
         /// </summary>
         /// <param name="driveName">測定するフォルダのパス</param>
         /// <param name="driveSize">ドライブの使用容量（MB）</param>
-        public void SetDgvFolder(Object driveName, Object driveSize)
+        public void SetDgvFolder(Object driveName, double driveSize)
         {
 
             // フォルダ列挙
@@ -374,7 +374,7 @@ namespace HDCapacityCheck
                         {
                             break;
                         }
-                        this.SetDirectory(di, (double)driveSize);
+                        this.SetDirectory(di, driveSize);
                     }
                     if (this.chkDispFile.Checked == true)
                     {
@@ -382,7 +382,7 @@ namespace HDCapacityCheck
                         {
                             break;
                         }
-                        this.SetFile(di, (double)driveSize);
+                        this.SetFile(di, driveSize);
                     }
 
                     string[] sfolders = frmMain.GetSubDirectories(folder);
@@ -400,7 +400,7 @@ namespace HDCapacityCheck
                                 {
                                     return;
                                 }
-                                this.SetDirectory(sdi, (double)driveSize);
+                                this.SetDirectory(sdi, driveSize);
                             }
                             if (this.chkDispFile.Checked == true)
                             {
@@ -408,7 +408,7 @@ namespace HDCapacityCheck
                                 {
                                     return;
                                 }
-                                this.SetFile(sdi, (double)driveSize);
+                                this.SetFile(sdi, driveSize);
                             }
                         }
                         catch (Exception exp)
