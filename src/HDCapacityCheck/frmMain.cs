@@ -157,11 +157,11 @@ namespace HDCapacityCheck
             }
             cboDrive.SelectedIndex = 0;
 
-            CommonUtil.DataGridViewProgressBarColumn c1 = new global::CommonUtil.DataGridViewProgressBarColumn();
-            c1.DataPropertyName = "ColSizePersent";
-            c1.HeaderText = "容量(%)";
-            c1.Width = 100;
-            dgvFileList.Columns.Insert(2, c1);
+            CommonUtil.DataGridViewProgressBarColumn colSizePersent = new global::CommonUtil.DataGridViewProgressBarColumn();
+            colSizePersent.DataPropertyName = "ColSizePersent";
+            colSizePersent.HeaderText = "容量(%)";
+            colSizePersent.Width = 100;
+            dgvFileList.Columns.Insert(2, colSizePersent);
         }
 
 
